@@ -6,7 +6,6 @@ namespace Word
     /// <summary>
     /// Delegate ApplicationEvents_StartupEventHandler
     /// </summary>
-    [TypeLibType((short)16)]
     [ComVisible(false)]
     public delegate void ApplicationEvents_StartupEventHandler();
 }
